@@ -1,4 +1,13 @@
 public partial class RMScript : RandomMap {
+    private int _mainPlayerId;
+    private int _coopPlayerId;
+
+    public void Generate(int mainPlayerId, int coopPlayerId) {
+        _mainPlayerId = mainPlayerId;
+        _coopPlayerId = coopPlayerId;
+        SetupHumanPlayer(mainPlayerId);
+    }
+
     private void SetupHumanPlayer(int playerId) {
         // One trigger per player, named by player id so the main and co-op names stay distinct;
         // the three effects after each call set ages 1 to 3, matching the "Force_Age_3" name.
